@@ -1,0 +1,43 @@
+using System;
+using System.IO;
+using System.Threading;
+using IXTANIX.Communication.WinUsb;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SSW1003.Tests
+{
+    /// <summary>
+    /// Plugs a controller into the stand-in through the IXTANIX_DEVICE file.
+    /// </summary>
+    static class Cable
+    {
+        public static readonly string File = Path.Combine(Path.GetTempPath(), "ssw1003-tests-device.txt");
+        static int serie = (int)(DateTime.Now.Ticks % 100000) * 100;
+
+        public static void Plug(string line)
+        {
+            System.IO.File.WriteAllText(File, line);
+            Environment.SetEnvironmentVariable("IXTANIX_DEVICE", File);
+        }
+
+        public static void Unplug()
+        {
+            System.IO.File.WriteAllText(File, "");
+        }
+
+        // A new controller of the model (5 = SAR716, 21 = SAR714), with factory memory
+        public static UsbDeviceIXTANIX Open(int model, int version = 1)
+        {
+            Plug(string.Format("{0} {1} 0 {2}", model, version, ++serie));
+            UsbDeviceIXTANIX device = new UsbDeviceIXTANIX();
+            ManualResetEventSlim found = new ManualResetEventSlim();
+            device.NewDeviceEvent += (s, e) => found.Set();
+            device.DefaultSetup();
+            device.Open();
+            Assert.True(found.Wait(5000), "no controller found");
+            return device;
+        }
+    }
+}
