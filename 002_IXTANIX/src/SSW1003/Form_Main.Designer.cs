@@ -65,7 +65,7 @@ namespace SSW1003
             this.mainStatusStrip.DeviceID_Visible = true;
             this.mainStatusStrip.drpDown_Acceso_Visible = false;
             this.mainStatusStrip.drpDown_Connexion_Visible = false;
-            this.mainStatusStrip.FechaHora_Formato = IXTANIX.UI.StatusStrips.MainStatusStrip.TipoFormatosFechaHora.FechaHora;
+            this.mainStatusStrip.FechaHora_Formato = IXTANIX.UI.StatusStrips.MainStatusStrip.TipoFormatosFechaHora.ShortTime;
             this.mainStatusStrip.FechaHora_Valor = new System.DateTime(((long)(0)));
             this.mainStatusStrip.FechaHora_Visible = true;
             this.mainStatusStrip.ModoBiEstado = true;

@@ -7,7 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using IXTANIX.Common;
 using IXTANIX.Communication;
 using IXTANIX.Communication.WinUsb;
 using IXTANIX.Files;
@@ -28,7 +27,7 @@ namespace SSW1003
         #region Fields
             private IXTANIX.Communication.DeviceIXTANIX device;
             private IXTANIX.Communication.WinUsb.UsbDeviceIXTANIX deviceUSB;
-            private IXTANIX.Access deviceAccess;   // Acceso del dispositivo
+            private IXTANIX.Access.Access deviceAccess;   // Acceso del dispositivo
             private IXTANIX.SAR716.DataV1 datosV1;
             private IXTANIX.SAR714.DataV1 datosV1_14;
             private SplashScreen splashForm;
@@ -77,7 +76,7 @@ namespace SSW1003
                 }
 
                 mainToolStrip.AddIdioma("Español");
-                mainToolStrip.AddIdioma("Fraçais");
+                mainToolStrip.AddIdioma("Français");
                 mainToolStrip.AddIdioma("English");
                 // Setting index 0 raises Idioma_IndexChanged, which applies Spanish and reloads
                 // the current panel. The designer starts the index at -1, so this counts as a
@@ -130,7 +129,7 @@ namespace SSW1003
                 this.device = deviceUSB;
                 this.device.NewDeviceEvent += this.device_NewDeviceEvent;
                 this.device.IdChangeEvent += this.device_IdChangeEvent;
-                this.deviceAccess = new IXTANIX.Access();
+                this.deviceAccess = new IXTANIX.Access.Access();
             }
 
         #endregion
@@ -331,16 +330,16 @@ namespace SSW1003
                     // error.
                     if (this.device.DeviceID.VersionDatos == 2)
                     {
-                        num_temp = (NumericUpDown)BuscaControl(this, "numericUpDown_C17_valor");
+                        num_temp = (NumericUpDown)BuscaControl(this.panel_ConfParam_v1, "numericUpDown_C17_valor");
                         if (num_temp != null) num_temp.Minimum = 0;
-                        num_temp = (NumericUpDown)BuscaControl(this, "numericUpDown_C18_valor");
+                        num_temp = (NumericUpDown)BuscaControl(this.panel_ConfParam_v1, "numericUpDown_C18_valor");
                         if (num_temp != null) num_temp.Minimum = 0;
                     }
                     else
                     {
-                        num_temp = (NumericUpDown)BuscaControl(this, "numericUpDown_C17_valor");
+                        num_temp = (NumericUpDown)BuscaControl(this.panel_ConfParam_v1, "numericUpDown_C17_valor");
                         if (num_temp != null) num_temp.Minimum = 5;
-                        num_temp = (NumericUpDown)BuscaControl(this, "numericUpDown_C18_valor");
+                        num_temp = (NumericUpDown)BuscaControl(this.panel_ConfParam_v1, "numericUpDown_C18_valor");
                         if (num_temp != null) num_temp.Minimum = 5;
                     }
                     break;
@@ -651,7 +650,6 @@ namespace SSW1003
                catch
                {
                    this.panel_ConfParam_v1.EscribirConsola(resources.GetString("str_ErrorEscritura"));
-                   this.panel_ConfParam_v1.EscribirConsola(resources.GetString("str_EscribiendoDatos"));
                    MessageBox.Show(resources.GetString("str_ErrorEscritura"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                }
             }
