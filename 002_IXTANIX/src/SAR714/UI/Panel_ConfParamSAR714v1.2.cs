@@ -1,12 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using IXTANIX.Communication.PIC;
-using IXTANIX.Communication.NI;
-using IXTANIX.Access;
-using IXTANIX.UI.Buttons.ProgressButton;
-using IXTANIX.UI.Buttons.CloseButton;
-using IXTANIX.UI.StatusStrips.MainStatusStrip;
-using IXTANIX.Common;
 using IXTANIX.Files;
 
 namespace IXTANIX.SAR714.UI

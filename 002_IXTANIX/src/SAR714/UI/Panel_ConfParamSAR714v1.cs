@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using IXTANIX.Communication.DeviceIXTANIX;
+using static IXTANIX.Communication.DeviceIXTANIX;
 using IXTANIX.Files;
-using Access;
+using IXTANIX.Access;
 
 namespace IXTANIX.SAR714.UI
 {
@@ -19,7 +19,7 @@ namespace IXTANIX.SAR714.UI
         //<summary>
         //Variable con el valor de estado de la conexión
         //</summary>
-        private ConnectionStatus conStatus = ConnectionStatus.Disconnect;
+        private ConnectionStatus conStatus = ConnectionStatus.Disconnected;
         #endregion
 
         #region Controles
@@ -406,7 +406,7 @@ namespace IXTANIX.SAR714.UI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public ConnectionStatus ConnectionStatus_Value
         {
-            // Starts as Disconnect, so both device buttons stay disabled until the owner reports a
+            // Starts as Disconnected, so both device buttons stay disabled until the owner reports a
             // connection.
             get
             {
@@ -428,16 +428,16 @@ namespace IXTANIX.SAR714.UI
         private void EnableButtons()
         {
             // Both buttons that talk to the device depend on the connection. Reading only needs a
-            // connection; writing also needs administrator-level access. When disconnected, the
+            // connection; writing also needs Program access. When disconnected, the
             // password prompt is hidden too, since entering a key would not enable anything.
-            if (conStatus == ConnectionStatus.Connect)
+            if (conStatus == ConnectionStatus.Connected)
             {
                 button_HwToPc.Enabled = true;
 
-                // Only user_admin and super_user may write settings to the device. Any other
+                // Only Program access may write settings to the device. Any other
                 // access mode disables writing and shows the prompt asking for a key, so the user
                 // knows why the button is grey.
-                if (accMode == AccessMode.user_admin || accMode == AccessMode.super_user)
+                if (accMode == AccessMode.Program)
                 {
                     button_PcToHw.Enabled = true;
                     label_IntroducirClave.Visible = false;
@@ -515,7 +515,7 @@ namespace IXTANIX.SAR714.UI
 
         /// <summary>
         /// Tooltip of the button that writes the panel settings to the device; the button itself is
-        /// only enabled for administrator-level access.
+        /// only enabled for Program access.
         /// </summary>
         [Category("_Barra de Herramientas"), Browsable(true), Localizable(true), Description("toolTip de botón 'Escribir controlador'")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
