@@ -2,9 +2,6 @@
 
     using System;
     using System.Windows.Forms;
-    using IXTANIX.SAR716.Access;
-    using IXTANIX.UI.Forms;
-    using Ficheros = IXTANIX.Files.Ficheros.ModuloFicheros;
 
 #endregion //USINGS
 

@@ -7,8 +7,6 @@ using System.Windows.Forms.Design;
 
 using IXTANIX.Communication;
 
-using DataV1;
-
 namespace IXTANIX.SAR716.UI
 {
   public partial class Panel_ConfParam_SAR716v1 : UserControl

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using IXTANIX.Access;
-using IXTANIX.Communication.DeviceIXTANIX;
+using static IXTANIX.Communication.DeviceIXTANIX;
 
 namespace IXTANIX.SAR716.UI
 {
@@ -18,10 +18,10 @@ namespace IXTANIX.SAR716.UI
         private IXTANIX.UI.Panels.UserSensor panel_SensorFuelConf;
         private AccessMode accMode;
         /// <summary>
-        /// The panel starts as DISCONNECTED, so the read and write logic treats it as not connected
+        /// The panel starts as Disconnected, so the read and write logic treats it as not connected
         /// until ConnectionStatus_Value is set.
         /// </summary>
-        private ConnectionStatus conStatus = ConnectionStatus.DISCONNECTED;
+        private ConnectionStatus conStatus = ConnectionStatus.Disconnected;
         /// <summary>
         /// This flag is declared here, but none of the code in this file reads or writes it.
         /// </summary>
@@ -31,7 +31,6 @@ namespace IXTANIX.SAR716.UI
 
         #region CONTROLES
 
-        private System.ComponentModel.IContainer components;
         private TableLayoutPanel tableLayoutPanel_Main;
         private ToolStrip toolStrip_Conf;
         private ToolStripSeparator toolStripSeparator1;
@@ -622,15 +621,13 @@ namespace IXTANIX.SAR716.UI
         private void EnableButtons()
         {
             // primero comprobamos si la conexion ha sido realizada
-            if (this.conStatus == ConnectionStatus.CONNECTED)
+            if (this.conStatus == ConnectionStatus.Connected)
             {
                 // activamos el botón de leer conectados.
                 this.button_HwToPc.Enabled = true;
 
-                // si el broche 'Inbox_Mode' == ACCESS_REMOTE_WRITE
-                //           o 'Inbox_Mode' == ACCESS_LOCAL_WRITE
-                if ((this.accMode == AccessMode.ACCESS_REMOTE_WRITE) ||
-                    (this.accMode == AccessMode.ACCESS_LOCAL_WRITE))
+                // si el modo de acceso == Program
+                if (this.accMode == AccessMode.Program)
                 {
                     // activamos el botón de escribir
                     this.button_PcToHw.Enabled = true;
@@ -649,7 +646,7 @@ namespace IXTANIX.SAR716.UI
             }
             else
             {
-                // si 'connexion' != CONNECTED
+                // si 'connexion' != Connected
                 // desactivamos los botones de leer y escribir
                 this.button_HwToPc.Enabled = false;
                 this.button_PcToHw.Enabled = false;
