@@ -28,8 +28,8 @@ namespace IXTANIX.UI.ToolStrips
       Monitorizacion=   0x2,
       ProgramacionSemanal = 0x3,
       Historico     =   0x4,
-      ConfigParametros =0x5,
-      ConfigGSM     =   0x6,
+      ConfiguracionParametros = 0x5,
+      ConfiguracionGSM = 0x6,
       ConfigComunicaciones = 0x7,
       Ayuda         =   0x8
     }
@@ -839,7 +839,7 @@ namespace IXTANIX.UI.ToolStrips
 
       // Seleccionar botón
       toolStripButton_ConfParametros.SelectButton = true;
-      selectedButton = BotonesDisponibles.ConfigParametros;
+      selectedButton = BotonesDisponibles.ConfiguracionParametros;
     }
 
     /// <summary>
@@ -890,7 +890,7 @@ namespace IXTANIX.UI.ToolStrips
 
       // Seleccionar botón
       toolStripButton_ConfGSM.SelectButton = true;
-      selectedButton = BotonesDisponibles.ConfigGSM;
+      selectedButton = BotonesDisponibles.ConfiguracionGSM;
     }
 
     /// <summary>

@@ -147,7 +147,7 @@ namespace IXTANIX.UI.StatusStrips
                     else if (comMode == IXTANIX.Communication.DeviceIXTANIX.ConnectionMode.Ethernet) { label_ConectionMode.Text = texto_Ethernet; }
 
                     // Estado de conexión
-                    if (comStatus == Communication.DeviceIXTANIX.ConnectionStatus.Disconnect)
+                    if (comStatus == Communication.DeviceIXTANIX.ConnectionStatus.Disconnected)
                     {
                         label_ConectionStatus.Text = texto_Desconectado;
                         label_ConectionStatus.ForeColor = System.Drawing.Color.Red;
@@ -217,14 +217,14 @@ namespace IXTANIX.UI.StatusStrips
                     label_AccessMode.Visible = true;
                     if (visible_drpDwnAcceso == true) { dropDown_Acceso.Visible = true; }
 
-                    if (accMode == IXTANIX.Access.AccessMode.Invited)
+                    if (accMode == IXTANIX.Access.AccessMode.None)
                     {
                         label_AccessMode.Text = texto_Invitado;
                         label_AccessMode.ForeColor = System.Drawing.Color.Black;
                         dropDownItem_ModPassword.Enabled = false;
                         dropDownItem_SalirDeCateg.Enabled = false;
                     }
-                    else if (accMode == IXTANIX.Access.AccessMode.User)
+                    else if (accMode == IXTANIX.Access.AccessMode.Program)
                     {
                         label_AccessMode.Text = texto_Usuario;
                         label_AccessMode.ForeColor = System.Drawing.Color.Green;

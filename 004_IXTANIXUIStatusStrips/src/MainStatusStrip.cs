@@ -158,7 +158,7 @@ namespace IXTANIX.UI.StatusStrips
         public Communication.DeviceIXTANIX.ConnectionStatus ConnectionStatus_Value
         {
             get { return comStatus; }
-            // Only Connected shows the device ID, serial number and clock. Disconnect turns the
+            // Only Connected shows the device ID, serial number and clock. Disconnected turns the
             // status red and disables Desconectar. Connected turns it green and enables
             // Desconectar. Connecting and ReConnecting turn it orange with Desconectar enabled,
             // unless ModoBiEstado is set.
@@ -207,7 +207,7 @@ namespace IXTANIX.UI.StatusStrips
         public bool ModoBiEstado
         {
             get { return modo_BiEstado; }
-            // When true, Connecting and ReConnecting are shown exactly like Disconnect: the
+            // When true, Connecting and ReConnecting are shown exactly like Disconnected: the
             // Desconectado text, red, and Desconectar disabled. Only two states are then visible
             // to the user.
             set { modo_BiEstado = value; }
@@ -223,7 +223,7 @@ namespace IXTANIX.UI.StatusStrips
         [System.ComponentModel.Description("Texto de Estado de Conexión -> '(Desconectado)'")]
         public string ConStatus_Desconectado_Text
         {
-            // This is used for Disconnect, and also for Connecting and ReConnecting when
+            // This is used for Disconnected, and also for Connecting and ReConnecting when
             // ModoBiEstado is true.
             get { return texto_Desconectado; }
             set { texto_Desconectado = value; }
@@ -343,8 +343,8 @@ namespace IXTANIX.UI.StatusStrips
         public IXTANIX.Access.AccessMode Access_Value
         {
             get { return accMode; }
-            // Invited shows in black and disables the Modificar claves and Salir de categoría
-            // items. User, Administrador and Superuser show in green and enable both. Any other
+            // None shows in black and disables the Modificar claves and Salir de categoría
+            // items. Program, Administrador and Superuser show in green and enable both. Any other
             // value leaves the previous text, colour and enabled state.
             set { accMode = value; }
         }
@@ -375,7 +375,7 @@ namespace IXTANIX.UI.StatusStrips
         public string Access_Guest_Text
         {
             get { return texto_Invitado; }
-            // A null value shows a blank access label while the mode is Invited.
+            // A null value shows a blank access label while the mode is None.
             set { texto_Invitado = value; }
         }
 
@@ -447,7 +447,7 @@ namespace IXTANIX.UI.StatusStrips
         public string drpDown_SalirCategoria_Text
         {
             get { return dropDownItem_SalirDeCateg.Text; }
-            // This item is enabled only for the User, Administrador and Superuser access modes.
+            // This item is enabled only for the Program, Administrador and Superuser access modes.
             set { dropDownItem_SalirDeCateg.Text = value; }
         }
 
@@ -477,7 +477,7 @@ namespace IXTANIX.UI.StatusStrips
         {
             get { return dropDownItem_ModPassword.Text; }
             // This item starts disabled in InitializeComponent. It becomes enabled once a tick
-            // sees a non-Invited access mode while the access block is shown.
+            // sees a non-None access mode while the access block is shown.
             set { dropDownItem_ModPassword.Text = value; }
         }
         #endregion

@@ -149,7 +149,7 @@ namespace IXTANIX.SAR716.UI {
         private MaskedTextBox maskedTextBox_ValorClave;
         private Label label_EtiquetaClave;
         private ToolTip toolTip1;
-        private IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus conStatus = IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.DISCONNECTED;
+        private IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus conStatus = IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.Disconnected;
 
 
 
@@ -195,7 +195,7 @@ namespace IXTANIX.SAR716.UI {
         public IXTANIX.Access.AccessMode Access_Value { 
             get { return accMode; }
             set { accMode = value;
-            if (accMode == Access.AccessMode.INSTALL ||accMode == Access.AccessMode.ADMIN){ 
+            if (accMode == Access.AccessMode.Program){ 
                 this.button_Enter.Visible = false; 
                 this.button_LogOut.Visible = true;
                 this.button_Edit.Visible = true;
@@ -217,7 +217,7 @@ namespace IXTANIX.SAR716.UI {
             set
             {
                 conStatus = value;
-                if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTED)
+                if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.Connected)
                 {
                     this.Enabled = true;
                 }

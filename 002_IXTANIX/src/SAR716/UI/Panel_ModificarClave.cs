@@ -10,11 +10,11 @@ namespace IXTANIX.SAR716.UI
 	public class Panel_ModificarClave : UserControl
 	{
         /// <summary>
-        /// Starts DISCONNECTED but the button's Enabled state is only synced when
+        /// Starts Disconnected but the button's Enabled state is only synced when
         /// ConnectionStatus_Value is set, so it stays at its designer default until the first
         /// assignment.
         /// </summary>
-        IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus conStatus = IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.DISCONNECTED;
+        IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus conStatus = IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.Disconnected;
         
 		public Panel_ModificarClave()
 		{
@@ -104,9 +104,9 @@ namespace IXTANIX.SAR716.UI
             {
                 conStatus = value;
                 
-                // Only CONNECTED enables the confirm button; every other status, including the
-                // initial DISCONNECTED, disables it.
-                if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.CONNECTED)
+                // Only Connected enables the confirm button; every other status, including the
+                // initial Disconnected, disables it.
+                if (conStatus == IXTANIX.Communication.DeviceIXTANIX.ConnectionStatus.Connected)
                     button_ModPwd.Enabled = true;
                 else
                     button_ModPwd.Enabled = false;
