@@ -1,6 +1,6 @@
 namespace IXTANIX.SAR716.UI
 {
-    using DataV1;
+    using static DataV1;
     using IXTANIX.Communication;
     using IXTANIX.SAR716.Images;
     using System;
@@ -12,12 +12,12 @@ namespace IXTANIX.SAR716.UI
     {
         private string textMovil;
         /// <summary>
-        /// Starts Offline, but the buttons stay enabled until ConnectionStatus_Value is first
+        /// Starts Disconnected, but the buttons stay enabled until ConnectionStatus_Value is first
         /// assigned.
         /// </summary>
-        private DeviceIXTANIX.ConnectionStatus comStatus = DeviceIXTANIX.ConnectionStatus.Offline;
+        private DeviceIXTANIX.ConnectionStatus comStatus = DeviceIXTANIX.ConnectionStatus.Disconnected;
         private IContainer components;
-        private CloseButton closeButton;
+        private IXTANIX.UI.Buttons.CloseButton closeButton;
         private FlowLayoutPanel flowLayoutPanel1;
         private FlowLayoutPanel flowLayoutPanel2;
         private FlowLayoutPanel flowLayoutPanel3;
@@ -59,7 +59,7 @@ namespace IXTANIX.SAR716.UI
         private PictureBox pictureBox_Modem;
         private PictureBox pictureBox_Pin;
         private PictureBox pictureBox_Sim;
-        private ProgressButton progressButton_DesactivarPIN;
+        private IXTANIX.UI.Buttons.ProgressButton progressButton_DesactivarPIN;
         private ProgressBar progressBar_ReadWrite;
         private TabControl tabControl_main;
         private TabPage tabPage_GSM;
@@ -241,8 +241,8 @@ namespace IXTANIX.SAR716.UI
             this.tableLayoutPanel6 = new TableLayoutPanel();
             this.label_PinTrys_Etiqueta = new Label();
             this.label_PinTrys_value = new Label();
-            this.progressButton_DesactivarPIN = new ProgressButton();
-            this.closeButton = new CloseButton();
+            this.progressButton_DesactivarPIN = new IXTANIX.UI.Buttons.ProgressButton();
+            this.closeButton = new IXTANIX.UI.Buttons.CloseButton();
             this.flowLayoutPanel2 = new FlowLayoutPanel();
             this.label_Modem_etiqueta = new Label();
             this.pictureBox_Modem = new PictureBox();
@@ -985,12 +985,12 @@ namespace IXTANIX.SAR716.UI
             {
                 return this.comStatus;
             }
-            // Online enables reading, writing and PIN disabling. Every other status disables all
+            // Connected enables reading, writing and PIN disabling. Every other status disables all
             // three. The button that opens the disable-PIN panel is not affected here.
             set
             {
                 this.comStatus = value;
-                if (this.comStatus == DeviceIXTANIX.ConnectionStatus.Online)
+                if (this.comStatus == DeviceIXTANIX.ConnectionStatus.Connected)
                 {
                     this.button_HwToPc.Enabled = true;
                     this.button_PcToHw.Enabled = true;
