@@ -31,5 +31,13 @@ public class LanguageTests
                 Assert.All(messages, k => Assert.False(string.IsNullOrEmpty(own.GetString(k)), c[0] + " " + k));
             }
         }
+
+        // The shared "open"/"closed" texts keep every contact list in the designer's order
+        using (var panel = new IXTANIX.SAR714.UI.Panel_ConfParamSAR714v1())
+        {
+            resources.ApplyResources(panel, "panel_ConfParam_v1_14", new CultureInfo("en-GB"));
+            var c29 = (System.Windows.Forms.ComboBox)panel.Controls.Find("comboBox_C29_valor", true)[0];
+            Assert.Equal(new object[] { panel.Abierto_text, panel.Cerrado_text }, c29.Items.Cast<object>());
+        }
     }
 }

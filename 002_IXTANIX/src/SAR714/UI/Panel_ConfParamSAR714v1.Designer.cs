@@ -78,7 +78,7 @@ namespace IXTANIX.SAR714.UI
             {
                 ComboBoxItem_SetText(comboBox_C21_valor, 0, value);
                 ComboBoxItem_SetText(comboBox_C27_valor, 0, value);
-                ComboBoxItem_SetText(comboBox_C29_valor, 1, value);
+                ComboBoxItem_SetText(comboBox_C29_valor, 0, value);
             }
         }
 
@@ -93,7 +93,7 @@ namespace IXTANIX.SAR714.UI
             {
                 ComboBoxItem_SetText(comboBox_C21_valor, 1, value);
                 ComboBoxItem_SetText(comboBox_C27_valor, 1, value);
-                ComboBoxItem_SetText(comboBox_C29_valor, 0, value);
+                ComboBoxItem_SetText(comboBox_C29_valor, 1, value);
             }
         }
 
