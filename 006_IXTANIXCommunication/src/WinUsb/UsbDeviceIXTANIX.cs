@@ -99,12 +99,10 @@ namespace IXTANIX.Communication.WinUsb
         /// </summary>
         public void WritePacket(byte cmd, byte[] data)
         {
-            byte[] trama = new byte[PacketSize];
-            Array.Copy(data, trama, Math.Min(data.Length, PacketSize));
-            trama[0] = cmd;
+            data[0] = cmd;
             lock (sync)
             {
-                Abierto().WritePipe(trama);
+                Abierto().WritePipe(data);
             }
         }
 
