@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
 using IXTANIX.Communication.WinUsb;
 using Xunit;
 
@@ -32,11 +31,11 @@ namespace SSW1003.Tests
         {
             Plug(string.Format("{0} {1} 0 {2}", model, version, ++serie));
             UsbDeviceIXTANIX device = new UsbDeviceIXTANIX();
-            ManualResetEventSlim found = new ManualResetEventSlim();
-            device.NewDeviceEvent += (s, e) => found.Set();
+            bool found = false;
+            device.NewDeviceEvent += (s, e) => found = true;
             device.DefaultSetup();
             device.Open();
-            Assert.True(found.Wait(5000), "no controller found");
+            Assert.True(Ui.Until(() => found), "no controller found");
             return device;
         }
     }

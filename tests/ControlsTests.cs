@@ -31,6 +31,14 @@ namespace SSW1003.Tests
             do { Application.DoEvents(); Thread.Sleep(10); } while (DateTime.Now < end);
         }
 
+        // The controller search runs on the window's timer, so waiting pumps its messages
+        public static bool Until(Func<bool> condition, int ms = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!condition() && DateTime.Now < end) Pump(20);
+            return condition();
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Runtime.Serialization;
-using System.Threading;
 using IXTANIX.Communication;
 using IXTANIX.Communication.WinUsb;
 using IXTANIX.Files;
@@ -13,12 +12,6 @@ namespace SSW1003.Tests
 {
     public class CoreTests
     {
-        static bool WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 50 && !condition(); i++) Thread.Sleep(100);
-            return condition();
-        }
-
         [Fact]
         public void ControllerIsFoundChangesAndGoesAway()
         {
@@ -28,15 +21,15 @@ namespace SSW1003.Tests
             Assert.Equal(DeviceIXTANIX.ConnectionStatus.Connected, device.GetConnectionStatus());
             Assert.Equal(0x31, device.ReadPacket(0x31)[0]);
 
-            ManualResetEventSlim changed = new ManualResetEventSlim();
-            device.IdChangeEvent += (s, e) => changed.Set();
+            bool changed = false;
+            device.IdChangeEvent += (s, e) => changed = true;
             Cable.Plug("21 2 0 714");
-            Assert.True(changed.Wait(5000));
+            Assert.True(Ui.Until(() => changed));
             Assert.Equal(21, device.DeviceID.IDEquipo);
             Assert.Equal(714u, device.DeviceID.NumeroSerie);
 
             Cable.Unplug();
-            Assert.True(WaitFor(() => device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Disconnected));
+            Assert.True(Ui.Until(() => device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.Disconnected));
             Assert.Throws<IOException>(() => device.ReadPacket(0x31));
         }
 

@@ -1,13 +1,13 @@
 using System;
 using System.IO;
-using System.Threading;
+using System.Windows.Forms;
 
 namespace IXTANIX.Communication.WinUsb
 {
     /// <summary>
     /// Equipo IXTANIX por USB (WinUsb). Open() busca el equipo cada 500 ms: al aparecer lee su
     /// identidad y lanza NewDeviceEvent, si cambia de identidad lanza IdChangeEvent y si
-    /// desaparece queda desconectado. Los eventos llegan desde el hilo del temporizador.
+    /// desaparece queda desconectado. Los eventos llegan en el hilo que llamó a Open(), con su idioma.
     /// </summary>
     public class UsbDeviceIXTANIX : DeviceIXTANIX
     {
@@ -32,7 +32,9 @@ namespace IXTANIX.Communication.WinUsb
         {
             if (timerBusqueda == null)
             {
-                timerBusqueda = new Timer(state => BuscarEquipo(), null, 0, 500);
+                timerBusqueda = new Timer { Interval = 500 };
+                timerBusqueda.Tick += (s, e) => BuscarEquipo();
+                timerBusqueda.Start();
             }
         }
 
