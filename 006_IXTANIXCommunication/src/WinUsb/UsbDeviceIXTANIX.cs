@@ -13,19 +13,15 @@ namespace IXTANIX.Communication.WinUsb
     {
         public const int PacketSize = 64;
 
-        private readonly object sync = new object();
         private WinUsbDriver usb;                 // Equipo abierto, null si no hay ninguno
         private ConnectionStatus status;
         private Timer timerBusqueda;
 
         public override void DefaultSetup()
         {
-            lock (sync)
-            {
-                usb = null;
-                status = ConnectionStatus.Disconnected;
-                DeviceID = new DeviceIDData();
-            }
+            usb = null;
+            status = ConnectionStatus.Disconnected;
+            DeviceID = new DeviceIDData();
         }
 
         public override void Open()
@@ -51,31 +47,26 @@ namespace IXTANIX.Communication.WinUsb
         // Mira qué equipo hay en el cable y avisa de los cambios
         private void BuscarEquipo()
         {
-            bool nuevo = false, cambioId = false;
-            lock (sync)
+            WinUsbDriver encontrado = WinUsbDriver.Find();
+            if (encontrado == null)
             {
-                WinUsbDriver encontrado = WinUsbDriver.Find();
-                if (encontrado == null)
-                {
-                    usb = null;
-                    status = ConnectionStatus.Disconnected;
-                    return;
-                }
-                if (encontrado == usb) return;
-
-                DeviceIDData id = new DeviceIDData();
-                id.IDEquipo = encontrado.IDEquipo;
-                id.VersionDatos = encontrado.VersionDatos;
-                id.AcabadoEquipo = encontrado.AcabadoEquipo;
-                id.NumeroSerie = encontrado.NumeroSerie;
-
-                if (status == ConnectionStatus.Connected) cambioId = !id.Equals(DeviceID);
-                else nuevo = true;
-
-                usb = encontrado;
-                DeviceID = id;
-                status = ConnectionStatus.Connected;
+                usb = null;
+                status = ConnectionStatus.Disconnected;
+                return;
             }
+            if (encontrado == usb) return;
+
+            DeviceIDData id = new DeviceIDData();
+            id.IDEquipo = encontrado.IDEquipo;
+            id.VersionDatos = encontrado.VersionDatos;
+            id.AcabadoEquipo = encontrado.AcabadoEquipo;
+            id.NumeroSerie = encontrado.NumeroSerie;
+
+            bool nuevo = status != ConnectionStatus.Connected;
+            bool cambioId = !nuevo && !id.Equals(DeviceID);
+            usb = encontrado;
+            DeviceID = id;
+            status = ConnectionStatus.Connected;
             if (nuevo) OnNewDevice();
             if (cambioId) OnIdChange();
         }
@@ -88,12 +79,9 @@ namespace IXTANIX.Communication.WinUsb
             byte[] peticion = new byte[PacketSize];
             InitBuffer(peticion);
             peticion[0] = cmd;
-            lock (sync)
-            {
-                WinUsbDriver equipo = Abierto();
-                equipo.WritePipe(peticion);
-                return equipo.ReadPipe();
-            }
+            WinUsbDriver equipo = Abierto();
+            equipo.WritePipe(peticion);
+            return equipo.ReadPipe();
         }
 
         /// <summary>
@@ -102,10 +90,7 @@ namespace IXTANIX.Communication.WinUsb
         public void WritePacket(byte cmd, byte[] data)
         {
             data[0] = cmd;
-            lock (sync)
-            {
-                Abierto().WritePipe(data);
-            }
+            Abierto().WritePipe(data);
         }
 
         // Deja a cero una trama nueva
