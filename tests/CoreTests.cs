@@ -113,12 +113,12 @@ namespace SSW1003.Tests
         public void PasswordAndClockOnBothModels()
         {
             SAR716 d716 = new SAR716(Cable.Open(5));
-            d716.Clave = "07";
+            d716.Clave = "7";   // read back as "07"
             d716.WriteClave();
             d716.Clave = "";
             d716.ReadClave();
             Assert.Equal("07", d716.Clave);
-            d716.FechaHora = new DateTime(1, 1, 1, 13, 45, 0);
+            d716.FechaHora = DateTime.Today.AddHours(13).AddMinutes(45).AddSeconds(30);
             d716.WriteFechaHora();
             d716.ReadFechaHora();
             Assert.Equal(13, d716.FechaHora.Hour);
@@ -130,7 +130,11 @@ namespace SSW1003.Tests
             d714.ReadClave();
             Assert.Equal("07", d714.Clave);
             d714.Clave = "5";   // read back as "05"
-            Assert.ThrowsAny<Exception>(() => d714.WriteClave());
+            d714.WriteClave();
+            d714.ReadClave();
+            Assert.Equal("05", d714.Clave);
+            d714.FechaHora = DateTime.Now;
+            d714.WriteFechaHora();
         }
 
         [Fact]

@@ -299,9 +299,8 @@ namespace IXTANIX.SAR714
 				WriteFechaHoraUSB(newFechaHora);
 				
 				// Only hour and minute go to the device, and they are read back into year 1, month
-				// 1, day 1 with seconds 0. The compare fails unless FechaHora already has that
-				// date and zero seconds, sub-seconds included.
-				if(DateTime.Compare(newFechaHora, ReadFechaHoraUSB()) != 0)
+				// 1, day 1 with seconds 0, so only those two are compared.
+				if(DateTime.Compare(new DateTime(1, 1, 1, newFechaHora.Hour, newFechaHora.Minute, 0), ReadFechaHoraUSB()) != 0)
 				{
 						throw new IncorrectWriteException();
 				}							
@@ -348,8 +347,7 @@ namespace IXTANIX.SAR714
 			if(buffer[0] == 0x31)
 			{
 				// The key is one byte shown as at least two digits, so 7 becomes "07". WriteClave
-				// compares strings, so a Clave of "7" fails the check even though the byte was
-				// written correctly.
+				// compares the numbers, so a Clave of "7" passes the check.
 				newClave = String.Format("{0:d2}", (buffer)[1]);
 			}
 			else
@@ -374,7 +372,7 @@ namespace IXTANIX.SAR714
 				WriteClaveUSB(Clave);
 				
 				string  newClave = ReadClaveUSB();
-				if(!newClave.Equals(Clave))
+				if(Convert.ToInt32(newClave) != Convert.ToInt32(Clave))
 				{
 					throw new IncorrectWriteException();
 				}
@@ -552,10 +550,9 @@ namespace IXTANIX.SAR714
 				buffer[14] = newParamConfiguracion.NumImpulArranque;
 				
 				buffer[21] = newParamConfiguracion.TiempoPreignicion;
-				// TiempoStarter is stored in tenths of a unit, so 2.5 becomes 25. A float such as
-				// 0.7 times 10 can fall just below a whole number and be cut down by the cast,
-				// which makes the compare after the write fail.
-				buffer[22] = ((byte)(newParamConfiguracion.TiempoStarter * 10));
+				// TiempoStarter is stored in tenths of a unit, so 2.5 becomes 25. The product is
+				// rounded, as a float such as 0.7 times 10 can fall just below a whole number.
+				buffer[22] = ((byte)Math.Round(newParamConfiguracion.TiempoStarter * 10));
 				buffer[23] = newParamConfiguracion.TiempoSirena;
 				buffer[26] = newParamConfiguracion.TiempoParada;
 				

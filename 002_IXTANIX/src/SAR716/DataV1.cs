@@ -411,7 +411,7 @@ namespace IXTANIX.SAR716 {
 				WriteFechaHoraUSB(FechaHora);
 
 				//Comprobar
-				if (DateTime.Compare(FechaHora, ReadFechaHoraUSB()) != 0) throw new IncorrectWriteException();
+				if (DateTime.Compare(new DateTime(1, 1, 1, FechaHora.Hour, FechaHora.Minute, 0), ReadFechaHoraUSB()) != 0) throw new IncorrectWriteException();
 			} else {
 				//Not Supported
 			}
@@ -468,7 +468,7 @@ namespace IXTANIX.SAR716 {
 
 				//Comprobar
 				string clavePosterior = ReadClaveUSB();
-				if (!Object.Equals(Clave, clavePosterior)) throw new IncorrectWriteException();
+				if (Convert.ToInt32(Clave) != Convert.ToInt32(clavePosterior)) throw new IncorrectWriteException();
 
 				//Grabar cambios en memoria
 				GrabarEEprom();
@@ -682,7 +682,7 @@ namespace IXTANIX.SAR716 {
 			//BYTE[18] Tiempo de Preignición
 			//BYTE[19] Tiempo de Starter
 			dataBuffer[21] = newParamConfiguracion.TiempoPreignicion;
-			dataBuffer[22] = (byte)(newParamConfiguracion.TiempoStarter * 10.0f);
+			dataBuffer[22] = (byte)Math.Round(newParamConfiguracion.TiempoStarter * 10.0f);
 			//BYTE[20] Tiempo de Sirena
 			dataBuffer[23] = newParamConfiguracion.TiempoSirena;
 			//BYTE[23] Tiempo de Parada

@@ -174,8 +174,8 @@ namespace SSW1003
                     else
                     {
                         // Si no deja cerrar la ventana
-                        this.datosV1.ReadParamConfiguracion();
-                        this.datosV1.ReadConfGsm();
+                        this.datosV1?.ReadParamConfiguracion();
+                        this.datosV1?.ReadConfGsm();
                         if (MessageBox.Show(resources.GetString("str_datosNoGrabados"), "",
                                             MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                         {
@@ -532,8 +532,8 @@ namespace SSW1003
                 }
                 else
                 {
-                    this.datosV1.ReadClave();
-                    password = this.datosV1.Clave;
+                    this.datosV1?.ReadClave();
+                    password = this.datosV1?.Clave;
                 }
 
                 // Si el password es correcto
@@ -649,7 +649,14 @@ namespace SSW1003
                }
                catch
                {
-                   this.panel_ConfParam_v1.EscribirConsola(resources.GetString("str_ErrorEscritura"));
+                   if (this.device.DeviceID.IDEquipo == 21)
+                   {
+                       this.panel_ConfParam_v1_14.EscribirConsola(resources.GetString("str_ErrorEscritura"));
+                   }
+                   else
+                   {
+                       this.panel_ConfParam_v1.EscribirConsola(resources.GetString("str_ErrorEscritura"));
+                   }
                    MessageBox.Show(resources.GetString("str_ErrorEscritura"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                }
             }
@@ -696,7 +703,7 @@ namespace SSW1003
                 catch
                 {
                     // SAR716
-                    if (this.device.DeviceID.IDEquipo == 5)
+                    if (this.device.DeviceID.IDEquipo != 21)
                     {
                         this.panel_ConfParam_v1.EscribirConsola(resources.GetString("str_ErrorLectura"));
                         MessageBox.Show(resources.GetString("str_ErrorLectura"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -982,12 +989,20 @@ namespace SSW1003
                 {
                     ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Main));
 
-                    // No try block here: if setting or writing the PIN throws, the exception is
-                    // not caught in this handler. The result is reported later through
-                    // DesactivarPIN_Complete or DesactivarPIN_Error.
-                    this.panel_ConfGSM_v1.EscribirConsola(resources.GetString("str_DesactivandoPIN"));
-                    this.datosV1.PinGSM = this.panel_ConfGSM_v1.DatosPIN;
-                    this.datosV1.WriteGsmPin();
+                    // A PIN that cannot be sent is reported here as a write error; otherwise the
+                    // result is reported later through DesactivarPIN_Complete or DesactivarPIN_Error.
+                    try
+                    {
+                        this.panel_ConfGSM_v1.EscribirConsola(resources.GetString("str_DesactivandoPIN"));
+                        this.datosV1.PinGSM = this.panel_ConfGSM_v1.DatosPIN;
+                        this.datosV1.WriteGsmPin();
+                    }
+                    catch
+                    {
+                        this.panel_ConfGSM_v1.EscribirConsola(resources.GetString("str_ErrorEscritura"));
+                        MessageBox.Show(resources.GetString("str_ErrorEscritura"),
+                                                            "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                 }
             }
 
