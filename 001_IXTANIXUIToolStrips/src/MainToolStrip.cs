@@ -36,7 +36,7 @@ namespace IXTANIX.UI.ToolStrips
 
     // Atributos
     // -------------------------
-    private BotonesDisponibles   selectedButton = BotonesDisponibles.ModoConexion;
+    private BotonesDisponibles   selectedButton = BotonesDisponibles.ConfiguracionParametros;
 
     // Components
     // -------------------------
