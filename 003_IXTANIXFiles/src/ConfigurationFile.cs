@@ -49,21 +49,27 @@ namespace IXTANIX.Files
             // reader joining header lines without line breaks.
             set.NewLineHandling = NewLineHandling.Entitize;
             StreamWriter stw = new StreamWriter(fileName);
-            XmlWriter w = XmlWriter.Create(stw, set);
-            s.WriteObject(w, Header);
-            // CloseOutput defaults to false, so closing the XML writer flushes it but leaves the
-            // StreamWriter open for the separator and the data.
-            w.Close();
-            // The header XML does not end with a newline; without this the marker would share its
-            // line and never be found.
-            stw.WriteLine();
-            // The reader splits on a line exactly equal to this marker, so it must stay alone on
-            // its line with no surrounding spaces.
-            stw.WriteLine("#split");            
-            XmlWriter w1 = XmlWriter.Create(stw, set);            
-            ds.WriteObject(w1, data);
-            w1.Close();        
-            stw.Close();
+            try
+            {
+                XmlWriter w = XmlWriter.Create(stw, set);
+                s.WriteObject(w, Header);
+                // CloseOutput defaults to false, so closing the XML writer flushes it but leaves the
+                // StreamWriter open for the separator and the data.
+                w.Close();
+                // The header XML does not end with a newline; without this the marker would share its
+                // line and never be found.
+                stw.WriteLine();
+                // The reader splits on a line exactly equal to this marker, so it must stay alone on
+                // its line with no surrounding spaces.
+                stw.WriteLine("#split");            
+                XmlWriter w1 = XmlWriter.Create(stw, set);            
+                ds.WriteObject(w1, data);
+                w1.Close();        
+            }
+            finally
+            {
+                stw.Close();
+            }
         }
 
         public T ReadFile<T>(string fileName)
