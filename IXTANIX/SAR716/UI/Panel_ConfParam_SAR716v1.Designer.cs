@@ -1039,10 +1039,10 @@ namespace IXTANIX.SAR716.UI
             // 
             this.checkBox_C06_valor.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox_C06_valor.AutoSize = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeMotorPumpInOutTabs();
+            this.InitializeAlarmsTab();
+            this.InitializeAlarmsTabAndConsole();
+            this.InitializeToolStrip();
         }
 
         #endregion

@@ -2,7 +2,7 @@ namespace IXTANIX.SAR716.UI
 {
     public partial class Panel_ConfParam_SAR716v1 : System.Windows.Forms.UserControl
     {
-        private void InitializeComponentPart3()
+        private void InitializeAlarmsTab()
         {
             comboBox_C46_valor.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             comboBox_C46_valor.FormattingEnabled = true;

@@ -8,7 +8,7 @@ namespace IXTANIX.SAR716.UI
         /// Método necesario para admitir el Diseñador. No se puede modificar
         /// el contenido de este método con el editor de código.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeToolStrip()
         {
             this.tableLayoutPanel_toolStrip.TabIndex = 86;
             // 

@@ -2,7 +2,7 @@ namespace IXTANIX.SAR716.UI
 {
     public partial class Panel_ConfParam_SAR716v1
     {
-        private void InitializeComponentPart2()
+        private void InitializeMotorPumpInOutTabs()
         {
             // 
             // checkBox_C06_valor

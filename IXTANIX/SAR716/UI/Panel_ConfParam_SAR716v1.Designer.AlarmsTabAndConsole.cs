@@ -2,7 +2,7 @@ namespace IXTANIX.SAR716.UI
 {
     partial class Panel_ConfParam_SAR716v1 : System.Windows.Forms.UserControl
     {
-        private void InitializeComponentPart4()
+        private void InitializeAlarmsTabAndConsole()
         {
             // 
             // label_C29_etiqueta
