@@ -539,32 +539,32 @@ namespace IXTANIX.UI.ToolStrips
       // publishes it only if the field still holds the snapshot. Delegates are immutable, so a
       // retry loses nothing.
       add {
-        EventHandler eventHandler = m_Clicked_ModoConexion;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ModoConexion;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
           // CompareExchange returns the value it found. If that differs from the snapshot, another
           // thread changed the list in between, and the loop repeats with the fresh value.
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ModoConexion, value2, eventHandler2);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ModoConexion, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       // Unsubscribe with the same retry pattern as add.
       remove {
-        EventHandler eventHandler = m_Clicked_ModoConexion;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ModoConexion;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
+          snapshot = current;
           // Remove drops the last occurrence of the handler. A handler that was never added leaves
           // the list as it was, and removing the only handler returns null.
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ModoConexion, value2, eventHandler2);
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ModoConexion, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -600,27 +600,27 @@ namespace IXTANIX.UI.ToolStrips
     public event EventHandler ModoAcceso_Clicked {
       // Same lock-free add and remove as ModoConexión_Clicked, on m_Clicked_ModoAcceso.
       add {
-        EventHandler eventHandler = m_Clicked_ModoAcceso;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ModoAcceso;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ModoAcceso, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ModoAcceso, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Clicked_ModoAcceso;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ModoAcceso;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ModoAcceso, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ModoAcceso, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -651,27 +651,27 @@ namespace IXTANIX.UI.ToolStrips
     public event EventHandler Monitorizacion_Clicked {
       // Same lock-free add and remove as ModoConexión_Clicked, on m_Clicked_Monitorizacion.
       add {
-        EventHandler eventHandler = m_Clicked_Monitorizacion;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_Monitorizacion;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Monitorizacion, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Monitorizacion, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Clicked_Monitorizacion;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_Monitorizacion;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Monitorizacion, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Monitorizacion, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -702,27 +702,27 @@ namespace IXTANIX.UI.ToolStrips
     public event EventHandler ProgramacionSemanal_Clicked {
       // Same lock-free add and remove as ModoConexión_Clicked, on m_Clicked_ProgramaSemanal.
       add {
-        EventHandler eventHandler = m_Clicked_ProgramaSemanal;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ProgramaSemanal;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ProgramaSemanal, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ProgramaSemanal, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Clicked_ProgramaSemanal;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ProgramaSemanal;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ProgramaSemanal, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ProgramaSemanal, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -753,27 +753,27 @@ namespace IXTANIX.UI.ToolStrips
     public event EventHandler Histórico_Clicked {
       // Same lock-free add and remove as ModoConexión_Clicked, on m_Clicked_Historico.
       add {
-        EventHandler eventHandler = m_Clicked_Historico;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_Historico;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Historico, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Historico, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Clicked_Historico;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_Historico;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Historico, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Historico, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -804,27 +804,27 @@ namespace IXTANIX.UI.ToolStrips
     public event EventHandler ConfiguracionParametros_Clicked {
       // Same lock-free add and remove as ModoConexión_Clicked, on m_Clicked_ParConfig.
       add {
-        EventHandler eventHandler = m_Clicked_ParConfig;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ParConfig;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ParConfig, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ParConfig, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Clicked_ParConfig;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ParConfig;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ParConfig, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ParConfig, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -855,27 +855,27 @@ namespace IXTANIX.UI.ToolStrips
     public event EventHandler ConfiguracionGSM_Clicked {
       // Same lock-free add and remove as ModoConexión_Clicked, on m_Clicked_GsmConfig.
       add {
-        EventHandler eventHandler = m_Clicked_GsmConfig;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_GsmConfig;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_GsmConfig, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_GsmConfig, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Clicked_GsmConfig;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_GsmConfig;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_GsmConfig, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_GsmConfig, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -907,27 +907,27 @@ namespace IXTANIX.UI.ToolStrips
     public event EventHandler ConfiguracionComunicaciones_Clicked {
       // Same lock-free add and remove as ModoConexión_Clicked, on m_Clicked_ComConfig.
       add {
-        EventHandler eventHandler = m_Clicked_ComConfig;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ComConfig;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ComConfig, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ComConfig, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Clicked_ComConfig;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_ComConfig;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ComConfig, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_ComConfig, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -958,27 +958,27 @@ namespace IXTANIX.UI.ToolStrips
     public event EventHandler Ayuda_Clicked {
       // Same lock-free add and remove as ModoConexión_Clicked, on m_Clicked_Ayuda.
       add {
-        EventHandler eventHandler = m_Clicked_Ayuda;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_Ayuda;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Ayuda, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Ayuda, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Clicked_Ayuda;
-        EventHandler eventHandler2;
+        EventHandler current = m_Clicked_Ayuda;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Ayuda, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Clicked_Ayuda, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
@@ -1005,27 +1005,27 @@ namespace IXTANIX.UI.ToolStrips
       // Same lock-free add and remove, on m_Idioma_changed. It is raised for every
       // SelectedIndexChanged of the combo, including changes made through Idioma_SelectedIndex.
       add {
-        EventHandler eventHandler = m_Idioma_changed;
-        EventHandler eventHandler2;
+        EventHandler current = m_Idioma_changed;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Idioma_changed, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Combine(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Idioma_changed, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
 
       remove {
-        EventHandler eventHandler = m_Idioma_changed;
-        EventHandler eventHandler2;
+        EventHandler current = m_Idioma_changed;
+        EventHandler snapshot;
         do
         {
-          eventHandler2 = eventHandler;
-          EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-          eventHandler = Interlocked.CompareExchange<EventHandler>(ref m_Idioma_changed, value2, eventHandler2);
+          snapshot = current;
+          EventHandler updated = (EventHandler)Delegate.Remove(snapshot, value);
+          current = Interlocked.CompareExchange<EventHandler>(ref m_Idioma_changed, updated, snapshot);
         }
-        while (eventHandler != eventHandler2);
+        while (current != snapshot);
       }
     }
 
