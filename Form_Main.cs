@@ -55,7 +55,7 @@ namespace SSW1003
                 this.InitializeComponent();
                 this.InitializeDynamicComponents();
 
-                this.Text = this.GetType().Assembly.GetName().Name.ToString();
+                this.Text = this.GetType().Assembly.GetName().Name;
                 string[] versionNumbers = this.GetType().Assembly.GetName().Version.ToString().Split('.');
                 this.Text += String.Format(" v{0}.{1}.{2}", versionNumbers[0], versionNumbers[1], versionNumbers[2]);
 
@@ -264,7 +264,7 @@ namespace SSW1003
                     // A fresh data object is built for each detected device, so reads and writes
                     // go through the current USB link. If building it or reading the password
                     // throws, the device is reported as the wrong version and access is reset.
-                    this.datosV1 = new IXTANIX.SAR716.DataV1((UsbDeviceIXTANIX)deviceUSB);
+                    this.datosV1 = new IXTANIX.SAR716.DataV1(deviceUSB);
                     this.datosV1.ReadClave();
                     // Keeps Program mode when the same unit is plugged in again with the same
                     // password. A different or changed unit drops back to no access.
@@ -294,7 +294,7 @@ namespace SSW1003
                     // Same steps as the SAR716 branch, using the SAR714 data object. datosV1 is
                     // not rebuilt here, so it still refers to the last SAR716 seen, or is null if
                     // none was seen.
-                    this.datosV1_14 = new IXTANIX.SAR714.DataV1((UsbDeviceIXTANIX)this.deviceUSB);
+                    this.datosV1_14 = new IXTANIX.SAR714.DataV1(this.deviceUSB);
                     this.datosV1_14.ReadClave();
                     if (this.datosV1_14.Clave != this.deviceAccess.Clave)
                     {

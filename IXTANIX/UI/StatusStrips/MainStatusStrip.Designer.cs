@@ -62,7 +62,7 @@ namespace IXTANIX.UI.StatusStrips
         [System.ComponentModel.Description("Nº de serie")]
         public int NSerie_Value
         {
-            get { string texto = System.Text.RegularExpressions.Regex.Match(label_NSerie.Text, @"\d+").Value; return int.Parse(texto); }
+            get { return int.Parse(System.Text.RegularExpressions.Regex.Match(label_NSerie.Text, @"\d+").Value); }
             set {  label_NSerie.Text = string.Format("[Nº {0:d4}]:", value); }
         }
 
