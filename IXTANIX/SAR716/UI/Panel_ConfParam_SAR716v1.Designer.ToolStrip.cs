@@ -45,7 +45,7 @@ namespace IXTANIX.SAR716.UI
             // 
             this.button_OpenFile.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.button_OpenFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.button_OpenFile.Image = ((System.Drawing.Image)(IXTANIX.SAR716.Images.images.OpenFile2));
+            this.button_OpenFile.Image = IXTANIX.SAR716.Images.images.OpenFile2;
             this.button_OpenFile.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.button_OpenFile.Name = "button_OpenFile";
             this.button_OpenFile.Size = new System.Drawing.Size(34, 28);
@@ -60,7 +60,7 @@ namespace IXTANIX.SAR716.UI
             // 
             this.button_SaveFile.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.button_SaveFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.button_SaveFile.Image = ((System.Drawing.Image)(IXTANIX.SAR716.Images.images.save));
+            this.button_SaveFile.Image = IXTANIX.SAR716.Images.images.save;
             this.button_SaveFile.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.button_SaveFile.Name = "button_SaveFile";
             this.button_SaveFile.Size = new System.Drawing.Size(34, 28);
@@ -86,7 +86,7 @@ namespace IXTANIX.SAR716.UI
             // 
             this.button_HwToPc.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.button_HwToPc.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.button_HwToPc.Image = ((System.Drawing.Image)(IXTANIX.SAR716.Images.images.ReadConf_SAR));
+            this.button_HwToPc.Image = IXTANIX.SAR716.Images.images.ReadConf_SAR;
             this.button_HwToPc.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.button_HwToPc.Name = "button_HwToPc";
             this.button_HwToPc.Size = new System.Drawing.Size(34, 28);
@@ -101,7 +101,7 @@ namespace IXTANIX.SAR716.UI
             // 
             this.button_PcToHw.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.button_PcToHw.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.button_PcToHw.Image = ((System.Drawing.Image)(IXTANIX.SAR716.Images.images.WriteConf_SAR));
+            this.button_PcToHw.Image = IXTANIX.SAR716.Images.images.WriteConf_SAR;
             this.button_PcToHw.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.button_PcToHw.Name = "button_PcToHw";
             this.button_PcToHw.Size = new System.Drawing.Size(34, 28);

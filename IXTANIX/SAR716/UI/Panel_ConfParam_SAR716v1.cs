@@ -23,7 +23,8 @@ namespace IXTANIX.SAR716.UI
         /// </summary>
         private ConnectionStatus conStatus = ConnectionStatus.Disconnected;
         /// <summary>
-        /// This flag is declared here, but none of the code in this file reads or writes it.
+        /// True while two inputs share a function. CheckEntradasRepetidas sets it, and reading
+        /// Datos throws DataException while it is set.
         /// </summary>
         private bool entradasRepetidas = false;
 
@@ -337,7 +338,7 @@ namespace IXTANIX.SAR716.UI
             // InitializeComponent, so the designer does not place it; it has to be made visible
             // explicitly when the curve is edited.
             this.panel_SensorFuelConf.Visible = false;
-            this.panel_SensorFuelConf.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left));
+            this.panel_SensorFuelConf.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             // The fuel curve editor accepts between 2 and 6 points. Two is the fewest that still
             // defines a curve; changing either bound changes how many points a saved or loaded
             // curve may hold.
