@@ -150,7 +150,7 @@ namespace IXTANIX.Communication.WinUsb
         // Factory images: every value inside the range the panels accept
         private static byte[] Fabrica(byte cmd)
         {
-            byte[] b = new byte[64];
+            byte[] b = new byte[UsbDeviceIXTANIX.PacketSize];
             b[0] = cmd;
             switch (cmd)
             {

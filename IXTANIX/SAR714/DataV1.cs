@@ -1,8 +1,6 @@
 using System;
-using System.Windows.Forms;
 using IXTANIX.Communication;
 using IXTANIX.Communication.WinUsb;
-using IXTANIX.Files;
 using System.Runtime.Serialization;
 
 namespace IXTANIX.SAR714
@@ -220,7 +218,7 @@ namespace IXTANIX.SAR714
 			if(deviceRef.GetType() == typeof(UsbDeviceIXTANIX))
 			{
 				mDeviceUSB = deviceRef as UsbDeviceIXTANIX;
-				mDevice = mDeviceUSB as DeviceIXTANIX;
+				mDevice = mDeviceUSB;
 			}
 			else
 			{
@@ -294,13 +292,11 @@ namespace IXTANIX.SAR714
 
 			if(mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.USB)
 			{
-				DateTime newFechaHora = FechaHora;
-
-				WriteFechaHoraUSB(newFechaHora);
+				WriteFechaHoraUSB(FechaHora);
 				
 				// Only hour and minute go to the device, and they are read back into year 1, month
 				// 1, day 1 with seconds 0, so only those two are compared.
-				if(DateTime.Compare(new DateTime(1, 1, 1, newFechaHora.Hour, newFechaHora.Minute, 0), ReadFechaHoraUSB()) != 0)
+				if(DateTime.Compare(new DateTime(1, 1, 1, FechaHora.Hour, FechaHora.Minute, 0), ReadFechaHoraUSB()) != 0)
 				{
 						throw new IncorrectWriteException();
 				}							
@@ -348,7 +344,7 @@ namespace IXTANIX.SAR714
 			{
 				// The key is one byte shown as at least two digits, so 7 becomes "07". WriteClave
 				// compares the numbers, so a Clave of "7" passes the check.
-				newClave = String.Format("{0:d2}", (buffer)[1]);
+				newClave = String.Format("{0:d2}", buffer[1]);
 			}
 			else
 			{
@@ -443,7 +439,7 @@ namespace IXTANIX.SAR714
 				
 				newParamConfiguracion.TiempoPreignicion = buffer[21];
 				// Byte 22 holds tenths, so a raw 25 reads as 2.5.
-				newParamConfiguracion.TiempoStarter = (float)(((double)buffer[22])/10);
+				newParamConfiguracion.TiempoStarter = (float)(buffer[22] / 10.0);
 				newParamConfiguracion.TiempoSirena = buffer[23];
 				newParamConfiguracion.TiempoParada = buffer[26];
 				
@@ -505,13 +501,12 @@ namespace IXTANIX.SAR714
 
 			if(mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.USB)
 			{
-				ParamConfiguracionData newParamConfiguracion = ParamConfiguracion;
-				WriteParamConfiguracionUSB(newParamConfiguracion);				
+				WriteParamConfiguracionUSB(ParamConfiguracion);				
 	
 				ParamConfiguracionData currParamConfiguracion = ReadParamConfiguracionUSB();
 				// A mismatch throws before GrabarEEprom, but both packets have already been
 				// written to the device.
-				if(!newParamConfiguracion.ValueEquals(currParamConfiguracion))
+				if(!ParamConfiguracion.ValueEquals(currParamConfiguracion))
 				{
 					throw new IncorrectWriteException();
 				}
@@ -635,7 +630,7 @@ namespace IXTANIX.SAR714
 		/// </summary>
 		private void GrabarEEpromUSB()
 		{
-			byte[] buffer = new byte[64];
+			byte[] buffer = new byte[UsbDeviceIXTANIX.PacketSize];
 	
 			mDeviceUSB.InitBuffer(buffer);
 	

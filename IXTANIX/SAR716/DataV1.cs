@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Json;
 using IXTANIX.Communication;
 using IXTANIX.Communication.WinUsb;
 
@@ -637,8 +636,7 @@ namespace IXTANIX.SAR716 {
 				WriteParamConfiguracionUSB(ParamConfiguracion);
 
 				//Comprobar
-				ParamConfiguracionData tmp = ReadParamConfiguracionUSB();
-				if (!ParamConfiguracion.ValueEquals(tmp)) throw new IncorrectWriteException();
+				if (!ParamConfiguracion.ValueEquals(ReadParamConfiguracionUSB())) throw new IncorrectWriteException();
 
 				//Grabar cambios en memoria
 				GrabarEEprom();
@@ -857,8 +855,7 @@ namespace IXTANIX.SAR716 {
 				WriteConfGsmUSB(ConfGSM);
 
 				//Comprobar
-				ConfGsmData tmp = ReadConfGsmUSB();
-				if (!ConfGSM.ValueEquals(tmp)) throw new IncorrectWriteException();
+				if (!ConfGSM.ValueEquals(ReadConfGsmUSB())) throw new IncorrectWriteException();
 
 				//Grabar cambios en memoria
 				GrabarEEprom();
@@ -961,7 +958,7 @@ namespace IXTANIX.SAR716 {
 			}
 		}
 		private void WriteGsmPinUSB(string newPIN) {
-			byte[] dataBuffer = new byte[64];
+			byte[] dataBuffer = new byte[UsbDeviceIXTANIX.PacketSize];
 			mDeviceUSB.InitBuffer(dataBuffer);
 
 			//Copiar datos en buffer
@@ -986,7 +983,7 @@ namespace IXTANIX.SAR716 {
 			}
 		}
 		private void GrabarEEpromUSB() {
-			byte[] dataBuffer = new byte[64];
+			byte[] dataBuffer = new byte[UsbDeviceIXTANIX.PacketSize];
 			mDeviceUSB.InitBuffer(dataBuffer);
 
 			//Enviar trama
