@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using IXTANIX.Files;
 
 namespace IXTANIX.SAR714.UI
 {

@@ -246,7 +246,7 @@ namespace IXTANIX.SAR714.UI
 
         private void numericUpDown_C34a_valor_ValueChanged(object sender, EventArgs e)
         {
-            this.textBox_C34b_valor.Text = Math.Round((decimal)((decimal)this.numericUpDown_C34a_valor.Value / (decimal)10)).ToString();
+            this.textBox_C34b_valor.Text = Math.Round(this.numericUpDown_C34a_valor.Value / 10).ToString();
         }
 
         private void label_AL15_demora_Click(object sender, EventArgs e)
@@ -269,9 +269,9 @@ namespace IXTANIX.SAR714.UI
             }
         }
 
-        private void avoid_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void avoid_MouseWheel(object sender, MouseEventArgs e)
         {
-            ((System.Windows.Forms.HandledMouseEventArgs)e).Handled = true;
+            ((HandledMouseEventArgs)e).Handled = true;
         }
         #endregion
 

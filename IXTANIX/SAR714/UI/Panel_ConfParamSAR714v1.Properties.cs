@@ -1,14 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using System.IO.Ports;
-using Microsoft.Win32;
-using System.Drawing.Printing;
-using System.Security.AccessControl;
-using System.Data.Odbc;
-using System.Data.SqlTypes;
-using System.Data.SqlClient;
-
 
 namespace IXTANIX.SAR714.UI
 {
@@ -550,7 +542,7 @@ namespace IXTANIX.SAR714.UI
             // SelectedIndex; restoring it afterwards keeps the current choice when an option is
             // only renamed. The item count is the same before and after, so the saved index still
             // points at a valid item.
-            int c = combo.SelectedIndex;
+            int selectedIndex = combo.SelectedIndex;
             // Items in a ComboBox cannot be renamed in place when they are plain strings, so the
             // item is removed and a new one inserted at the same position. Index must be within
             // 0..Count-1 or RemoveAt throws; for the two-choice combos used here that means 0 or
@@ -559,8 +551,8 @@ namespace IXTANIX.SAR714.UI
             combo.Items.Insert(index, text);
             // Setting SelectedIndex fires SelectedIndexChanged even if the value equals the old
             // one, so handlers on the combo run each time an option text is set. If nothing was
-            // selected, c is -1 and the combo is left with no selection.
-            combo.SelectedIndex = c;
+            // selected, selectedIndex is -1 and the combo is left with no selection.
+            combo.SelectedIndex = selectedIndex;
         }
         //Texto opción 0 comboBox de C01
         [Category("_Textos opciones")]

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using static IXTANIX.Communication.DeviceIXTANIX;
-using IXTANIX.Files;
 using IXTANIX.Access;
 
 namespace IXTANIX.SAR714.UI
@@ -290,7 +289,6 @@ namespace IXTANIX.SAR714.UI
 
             // Event handlers are attached after InitializeComponent, because the controls do not
             // exist until it has run.
-            return;
         }
         #endregion
 
@@ -454,7 +452,6 @@ namespace IXTANIX.SAR714.UI
                 button_PcToHw.Enabled = false;
                 label_IntroducirClave.Visible = false;
             }
-            return;
         }
         #endregion
 

@@ -694,7 +694,7 @@ namespace IXTANIX.SAR716.UI
             // The selection is saved before the remove. Removing the selected entry clears the
             // selection, and removing an earlier one shifts it. Without this the list could come
             // back empty-selected or pointing at the wrong option.
-            int c = combo.SelectedIndex;
+            int selectedIndex = combo.SelectedIndex;
             // Remove and insert run one after the other. If Insert fails, for example because
             // ComboBox.Items rejects a null text with ArgumentNullException, the old entry is
             // already gone and the list is one item short.
@@ -704,10 +704,10 @@ namespace IXTANIX.SAR716.UI
             // items.
             combo.Items.Insert(index, text);
             // Restoring the saved index puts the selection back on the same position, now showing
-            // the new text. If nothing was selected, c is -1 and the list stays without a
+            // the new text. If nothing was selected, selectedIndex is -1 and the list stays without a
             // selection. Setting it can raise SelectedIndexChanged even though the chosen option
             // did not change.
-            combo.SelectedIndex = c;
+            combo.SelectedIndex = selectedIndex;
         }
 
 
