@@ -77,7 +77,6 @@ namespace IXTANIX.Communication.WinUsb
         public byte[] ReadPacket(byte cmd)
         {
             byte[] peticion = new byte[PacketSize];
-            InitBuffer(peticion);
             peticion[0] = cmd;
             WinUsbDriver equipo = Abierto();
             equipo.WritePipe(peticion);
