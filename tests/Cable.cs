@@ -12,18 +12,18 @@ namespace SSW1003.Tests
     /// </summary>
     static class Cable
     {
-        public static readonly string File = Path.Combine(Path.GetTempPath(), "ssw1003-tests-device.txt");
+        public static readonly string DeviceFile = Path.Combine(Path.GetTempPath(), "ssw1003-tests-device.txt");
         static int serie = (int)(DateTime.Now.Ticks % 100000) * 100;
 
         public static void Plug(string line)
         {
-            System.IO.File.WriteAllText(File, line);
-            Environment.SetEnvironmentVariable("IXTANIX_DEVICE", File);
+            File.WriteAllText(DeviceFile, line);
+            Environment.SetEnvironmentVariable("IXTANIX_DEVICE", DeviceFile);
         }
 
         public static void Unplug()
         {
-            System.IO.File.WriteAllText(File, "");
+            File.WriteAllText(DeviceFile, "");
         }
 
         // A new controller of the model (5 = SAR716, 21 = SAR714), with factory memory

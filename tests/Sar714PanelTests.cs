@@ -11,11 +11,6 @@ namespace SSW1003.Tests
 {
     public class Sar714PanelTests
     {
-        static T Find<T>(Control panel, string name) where T : Control
-        {
-            return (T)panel.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void DataSetThenGetGivesTheSameValues()
         {
@@ -46,9 +41,9 @@ namespace SSW1003.Tests
             {
                 form.Controls.Add(panel);
                 form.Show();
-                ToolStrip bar = Find<ToolStrip>(panel, "toolStrip_Conf");
+                ToolStrip bar = Ui.Find<ToolStrip>(panel, "toolStrip_Conf");
                 ToolStripItem read = bar.Items["button_HwToPc"], write = bar.Items["button_PcToHw"];
-                Label prompt = Find<Label>(panel, "label_IntroducirClave");
+                Label prompt = Ui.Find<Label>(panel, "label_IntroducirClave");
 
                 foreach (ConnectionStatus status in Enum.GetValues(typeof(ConnectionStatus)))
                 {
@@ -102,7 +97,7 @@ namespace SSW1003.Tests
                 {
                     panel.EscribirConsola("m" + i);
                 }
-                ListBox log = Find<ListBox>(panel, "listBox_Console");
+                ListBox log = Ui.Find<ListBox>(panel, "listBox_Console");
                 Assert.Equal(255, log.Items.Count);
                 Assert.EndsWith(" -> m300", (string)log.Items[0]);
                 Assert.EndsWith(" -> m46", (string)log.Items[254]);

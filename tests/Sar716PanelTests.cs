@@ -26,12 +26,12 @@ namespace SSW1003.Tests
 
         public void Dispose() { form.Dispose(); }
 
-        T F<T>(object o, string name)
+        T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
-        T F<T>(string name) { return F<T>(panel, name); }
+        T Field<T>(string name) { return Field<T>(panel, name); }
 
         // A SAR716 read from the stand-in, as Form_Main gets it
         static SAR716.ParamConfiguracionData Leer()
@@ -70,7 +70,7 @@ namespace SSW1003.Tests
             p.ConstanteVelocidad = 1234;
             p.SensorFuelConfig = new SAR716.SensorConfig { Valor_3 = 55, Resistencia_5 = 900 };
             panel.Datos = p;
-            Assert.False(F<CheckBox>("checkBox_C39_habilitar").Checked);
+            Assert.False(Field<CheckBox>("checkBox_C39_habilitar").Checked);
             SAR716.ParamConfiguracionData q = panel.Datos;
             Assert.True(p.ValueEquals(q));
             Assert.Equal(Curva(p.SensorFuelConfig), Curva(q.SensorFuelConfig));
@@ -84,19 +84,19 @@ namespace SSW1003.Tests
         public void RepeatedInputsTurnRedAndDatosThrows()
         {
             panel.Datos = Leer();
-            ComboBox c44 = F<ComboBox>("comboBox_C44_valor"), c46 = F<ComboBox>("comboBox_C46_valor");
+            ComboBox c44 = Field<ComboBox>("comboBox_C44_valor"), c46 = Field<ComboBox>("comboBox_C46_valor");
             c44.SelectedIndex = 3;
             c46.SelectedIndex = 3;
-            Assert.Equal(Color.Red, F<Label>("label_C44_etiqueta").ForeColor);
-            Assert.Equal(Color.Red, F<Label>("label_C46_etiqueta").ForeColor);
-            Assert.Equal(Color.Black, F<Label>("label_C45_etiqueta").ForeColor);
+            Assert.Equal(Color.Red, Field<Label>("label_C44_etiqueta").ForeColor);
+            Assert.Equal(Color.Red, Field<Label>("label_C46_etiqueta").ForeColor);
+            Assert.Equal(Color.Black, Field<Label>("label_C45_etiqueta").ForeColor);
             Assert.Throws<DataException>(() => panel.Datos);
 
             // mended: back to black and readable; "no function" (0) may repeat
             c46.SelectedIndex = 0;
             c44.SelectedIndex = 0;
-            Assert.Equal(Color.Black, F<Label>("label_C44_etiqueta").ForeColor);
-            Assert.Equal(Color.Black, F<Label>("label_C46_etiqueta").ForeColor);
+            Assert.Equal(Color.Black, Field<Label>("label_C44_etiqueta").ForeColor);
+            Assert.Equal(Color.Black, Field<Label>("label_C46_etiqueta").ForeColor);
             Assert.Equal(0, panel.Datos.EntradaConfig_3);
         }
 
@@ -106,14 +106,14 @@ namespace SSW1003.Tests
             SAR716.ParamConfiguracionData p = Leer();
             int[] leida = Curva(p.SensorFuelConfig);
             panel.Datos = p;
-            UserSensor editor = F<UserSensor>("panel_SensorFuelConf");
-            TableLayoutPanel main = F<TableLayoutPanel>("tableLayoutPanel_Main");
+            UserSensor editor = Field<UserSensor>("panel_SensorFuelConf");
+            TableLayoutPanel main = Field<TableLayoutPanel>("tableLayoutPanel_Main");
             Func<string, Control> en = name => editor.Controls.Find(name, true)[0];
 
             // the curve button opens the editor with the current curve
-            F<Button>("button_C14_curva").PerformClick();
+            Field<Button>("button_C14_curva").PerformClick();
             Assert.True(editor.Visible);
-            Assert.False(main.Controls.Contains(F<TabControl>("tabControl_main")));
+            Assert.False(main.Controls.Contains(Field<TabControl>("tabControl_main")));
             Assert.Equal(leida, Curva(panel.Datos_PanelUserSensor));
 
             // OK keeps the edited points and selects "Configurable"
@@ -121,18 +121,18 @@ namespace SSW1003.Tests
             ((NumericUpDown)en("numericUpDown_Resistencia4")).Value = 1500;
             ((Button)en("button_Aceptar")).PerformClick();
             Assert.False(editor.Visible);
-            Assert.True(main.Controls.Contains(F<TabControl>("tabControl_main")));
+            Assert.True(main.Controls.Contains(Field<TabControl>("tabControl_main")));
             SAR716.ParamConfiguracionData q = panel.Datos;
             Assert.Equal(9, q.SensorFuel);
             leida[4] = 77; leida[9] = 1500;
             Assert.Equal(leida, Curva(q.SensorFuelConfig));
 
             // Cancel keeps the old curve, and the editor opens again with it
-            F<Button>("button_C14_curva").PerformClick();
+            Field<Button>("button_C14_curva").PerformClick();
             ((NumericUpDown)en("numericUpDown_Valor0")).Value = 99;
             ((Button)en("button_Cancelar")).PerformClick();
             Assert.Equal(leida, Curva(panel.Datos.SensorFuelConfig));
-            F<Button>("button_C14_curva").PerformClick();
+            Field<Button>("button_C14_curva").PerformClick();
             Assert.Equal(leida, Curva(panel.Datos_PanelUserSensor));
 
             // the sensor file buttons go to the owner, who moves a SensorConfig in and out
@@ -151,17 +151,17 @@ namespace SSW1003.Tests
             Assert.Equal(Curva(fichero), Curva(panel.Datos.SensorFuelConfig));
 
             // Close leaves the editor as Cancel does
-            F<Button>("button_C14_curva").PerformClick();
+            Field<Button>("button_C14_curva").PerformClick();
             ((Button)en("button_Cerrar")).PerformClick();
             Assert.False(editor.Visible);
-            Assert.True(main.Controls.Contains(F<TabControl>("tabControl_main")));
+            Assert.True(main.Controls.Contains(Field<TabControl>("tabControl_main")));
         }
 
         [Fact]
         public void ReadWriteButtonsFollowConnectionAndAccess()
         {
-            ToolStripButton leer = F<ToolStripButton>("button_HwToPc"), escribir = F<ToolStripButton>("button_PcToHw");
-            Label nota = F<Label>("label_IntroducirClave");
+            ToolStripButton leer = Field<ToolStripButton>("button_HwToPc"), escribir = Field<ToolStripButton>("button_PcToHw");
+            Label nota = Field<Label>("label_IntroducirClave");
             int leidos = 0, escritos = 0, abiertos = 0, guardados = 0;
             panel.ReadController_Click += (s, e) => leidos++;
             panel.WriteController_Click += (s, e) => escritos++;
@@ -188,8 +188,8 @@ namespace SSW1003.Tests
             escribir.PerformClick();
             Assert.Equal(1, escritos);
 
-            F<ToolStripButton>("button_OpenFile").PerformClick();
-            F<ToolStripButton>("button_SaveFile").PerformClick();
+            Field<ToolStripButton>("button_OpenFile").PerformClick();
+            Field<ToolStripButton>("button_SaveFile").PerformClick();
             Assert.Equal(1, abiertos);
             Assert.Equal(1, guardados);
         }
@@ -197,7 +197,7 @@ namespace SSW1003.Tests
         [Fact]
         public void ConsoleShowsNewestFirstAndKeeps255()
         {
-            ListBox consola = F<ListBox>("listBox_Console");
+            ListBox consola = Field<ListBox>("listBox_Console");
             panel.EscribirConsola("primero");
             panel.EscribirConsola("segundo");
             Assert.EndsWith(" -> segundo", (string)consola.Items[0]);
